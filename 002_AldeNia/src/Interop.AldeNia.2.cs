@@ -122,4 +122,40 @@ namespace AldeNia
 
 	[ComVisible(false)]
 	public delegate void __Thumbnailer_ItemsCountChangeEventHandler ([In()] int ItemsCount);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_BeforePathChangeEventHandler ([In(), MarshalAs(UnmanagedType.BStr)] string sPath, [In(), Out()] ref bool Cancel);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_AfterThumbAddEventHandler ([In()] int Index, [In(), MarshalAs(UnmanagedType.BStr)] string Name);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_HitTestEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_ClickEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_DblClickEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_SelChangedEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_ItemAddEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_ItemRenameEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb, [In(), MarshalAs(UnmanagedType.BStr)] string sOldName);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_ItemDeleteEventHandler ([In(), MarshalAs(UnmanagedType.BStr)] string sPath, [In(), MarshalAs(UnmanagedType.BStr)] string sName);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_ItemsStartDragEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref VBRUN.DataObject Data, [In(), Out(), MarshalAs(UnmanagedType.I4)] ref int DropEffect);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_BeforeLabelEditEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb);
+
+	[ComVisible(false)]
+	public delegate void __Thumbnailer_AfterLabelEditEventHandler ([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Thumb Thumb, [In(), MarshalAs(UnmanagedType.BStr)] string NewText, [In(), Out()] ref bool bCancel);
 }

@@ -77,7 +77,7 @@ namespace AldeNia
         [System.Runtime.InteropServices.DispIdAttribute(1610809423)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern Thumb HitTest([System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref THHITTESTINFO THH);
+        extern Thumb _Thumbnailer.HitTest([System.Runtime.InteropServices.InAttribute()] int X, [System.Runtime.InteropServices.InAttribute()] int Y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref THHITTESTINFO THH);
         
         /// <summary>
         /// Style is passed by value as the enum's underlying integer.
@@ -97,5 +97,55 @@ namespace AldeNia
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowAboutBox();
+        
+        public virtual extern event __Thumbnailer_BeforePathChangeEventHandler BeforePathChange;
+        
+        public virtual extern event __Thumbnailer_AfterPathChangeEventHandler AfterPathChange;
+        
+        public virtual extern event __Thumbnailer_AfterListChangeEventHandler AfterListChange;
+        
+        public virtual extern event __Thumbnailer_AfterPatternChangeEventHandler AfterPatternChange;
+        
+        public virtual extern event __Thumbnailer_ItemsCountChangeEventHandler ItemsCountChange;
+        
+        public virtual extern event __Thumbnailer_AfterThumbAddEventHandler AfterThumbAdd;
+        
+        public virtual extern event __Thumbnailer_ThumbsAddedEventHandler ThumbsAdded;
+        
+        public virtual extern event __Thumbnailer_InterruptedEventHandler Interrupted;
+        
+        public virtual extern event __Thumbnailer_HitTestEventHandler HitTest;
+        
+        public virtual extern event __Thumbnailer_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event __Thumbnailer_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event __Thumbnailer_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event __Thumbnailer_ClickEventHandler Click;
+        
+        public virtual extern event __Thumbnailer_DblClickEventHandler DblClick;
+        
+        public virtual extern event __Thumbnailer_SelChangedEventHandler SelChanged;
+        
+        public virtual extern event __Thumbnailer_ItemAddEventHandler ItemAdd;
+        
+        public virtual extern event __Thumbnailer_ItemRenameEventHandler ItemRename;
+        
+        public virtual extern event __Thumbnailer_ItemDeleteEventHandler ItemDelete;
+        
+        public virtual extern event __Thumbnailer_ItemsDeletedEventHandler ItemsDeleted;
+        
+        public virtual extern event __Thumbnailer_ItemsStartDragEventHandler ItemsStartDrag;
+        
+        public virtual extern event __Thumbnailer_ItemsDragOverEventHandler ItemsDragOver;
+        
+        public virtual extern event __Thumbnailer_ItemsDragDropEventHandler ItemsDragDrop;
+        
+        public virtual extern event __Thumbnailer_ItemsCompleteDragEventHandler ItemsCompleteDrag;
+        
+        public virtual extern event __Thumbnailer_BeforeLabelEditEventHandler BeforeLabelEdit;
+        
+        public virtual extern event __Thumbnailer_AfterLabelEditEventHandler AfterLabelEdit;
     }
 }
