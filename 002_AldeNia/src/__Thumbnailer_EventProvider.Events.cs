@@ -155,10 +155,18 @@ namespace AldeNia
 		}
 
 		/// <summary>
-		/// The teardown that Dispose runs: every helper still in the list is unadvised and the
-		/// connection point released, as the last remove does.
+		/// The garbage collector's finalizer call, which runs the teardown when Dispose did not.
 		/// </summary>
-		public void Finalize()
+		~__Thumbnailer_EventProvider()
+		{
+			Teardown();
+		}
+
+		/// <summary>
+		/// The teardown that Dispose and the finalizer run: every helper still in the list is
+		/// unadvised and the connection point released, as the last remove does.
+		/// </summary>
+		void Teardown()
 		{
 			lock(this)
 			{

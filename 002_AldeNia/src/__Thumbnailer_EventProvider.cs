@@ -1345,12 +1345,12 @@ namespace AldeNia
 		}
 
 		/// <summary>
-		/// Runs the Finalize teardown now, then suppresses the garbage collector's finalizer call
+		/// Runs the teardown now, then suppresses the garbage collector's finalizer call
 		/// so that teardown does not run a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Teardown();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -35,7 +35,13 @@ namespace AldeNia.Tests
         readonly ConnectionPoints control = new ConnectionPoints();
         readonly __Thumbnailer_Event events;
 
-        public EventProviderTests() { events = new __Thumbnailer_EventProvider(control); }
+        public EventProviderTests()
+        {
+            events = new __Thumbnailer_EventProvider(control);
+            // The teardown ends in Marshal.ReleaseComObject, which refuses the fake: keep the
+            // finalizer from running it.
+            GC.SuppressFinalize(events);
+        }
 
         [Fact]
         public void HandlerReceivesTheEventAndWhatItSetsByRefReachesTheControl()
